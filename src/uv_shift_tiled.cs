@@ -23,6 +23,8 @@ public class uv_shift_tiled : MonoBehaviour {
         m_one_frame_time = anim_time / (u_tiles * v_tiles);
         m_frame_time = m_one_frame_time;
         m_frame = 0;
+        m_u_pos = u_offset;
+        m_v_pos = v_offset + 1.0f - m_v_tile_shift;
     }
     
     // Update is called once per frame
@@ -40,8 +42,8 @@ public class uv_shift_tiled : MonoBehaviour {
                 m_frame = 0;
             m_u_pos = u_offset + (m_frame % u_tiles) * m_u_tile_shift;
             // Rows run top-down, so v drops one tile per row; e.g. 4x2 tiles, frame 5 gives u
-            // 0.25, v 0.5 before offsets.
-            m_v_pos = v_offset + 1.0f - (m_frame / u_tiles) * m_v_tile_shift;
+            // 0.25, v 0 before offsets.
+            m_v_pos = v_offset + 1.0f - (m_frame / u_tiles + 1) * m_v_tile_shift;
         }
         // Shared material: every object using it shifts together.
         gameObject.renderer.sharedMaterial.mainTextureOffset = new Vector2(m_u_pos, m_v_pos);
